@@ -66,7 +66,7 @@ namespace BF2_Movie_Disabler
 
 		private void frmAbout_Load(object sender, System.EventArgs e)
 		{
-			lblTitle.Text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name.ToString();
+			lblTitle.Text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
 			lblVersion.Text = "v" + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 		}
 		
